@@ -12,7 +12,7 @@ namespace ConsoleApplication14
             Console.WriteLine(em.Name);
             // Object initializer runs the parameterless constructor first, then each setter in
             // order.
-            Employee emploeey = new Employee
+            Employee employee = new Employee
             {
                 Name = "Anna Koval",
                 Age = 25,
@@ -21,7 +21,7 @@ namespace ConsoleApplication14
                 Address = "Tower"
             };
             // Salary is a float, so large values print rounded.
-            Console.WriteLine(emploeey.Salary);
+            Console.WriteLine(employee.Salary);
 
             Book b = new Book {
                 Name = "bla bla",
